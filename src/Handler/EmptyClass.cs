@@ -1,0 +1,5 @@
+namespace LANBERO.Infrastructure.Emails.Handler;
+
+public class EmptyClass
+{
+}
