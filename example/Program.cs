@@ -1,5 +1,4 @@
 using LANBERO.Domain.Services;
-using LANBERO.Infrastructure.Emails;
 using LANBERO.Infrastructure.Emails.Models;
 using Messaging.Services;
 using Microsoft.Extensions.Configuration;
